@@ -1,0 +1,14 @@
+using Newtonsoft.Json;
+
+
+namespace Obsalin
+{
+    public class GooNetComUser
+    {
+        public GooNetComUserData data { get; set; }
+
+        public GooNetComUser()
+        {
+        }
+    }
+}
