@@ -1,0 +1,6 @@
+namespace Serenity
+{
+    public class LeadTarget
+    {
+    }
+}
