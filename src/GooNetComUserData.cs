@@ -1,5 +1,4 @@
 using Mapster;
-using Obsalin;
 using Newtonsoft.Json;
 
 namespace Obsalin
